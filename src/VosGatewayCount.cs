@@ -66,7 +66,7 @@ namespace VOSLimitHelper
             set
             {
                 _mC = value;
-                this.OnPropertyChanged(string.Intern("MaxCount"));
+                this.OnPropertyChanged(string.Intern("MC"));
             }
         }
 
@@ -77,7 +77,7 @@ namespace VOSLimitHelper
             set
             {
                 _tC = value;
-                this.OnPropertyChanged(string.Intern("TotalCount"));
+                this.OnPropertyChanged(string.Intern("T"));
             }
         }
 
@@ -88,7 +88,7 @@ namespace VOSLimitHelper
             set
             {
                 _lic = value;
-                this.OnPropertyChanged(string.Intern("LicStatus"));
+                this.OnPropertyChanged(string.Intern("L"));
             }
         }
     }

@@ -36,7 +36,7 @@ namespace VOSLimitHelper
             set
             {
                 _vosVersion = value; 
-                this.OnPropertyChanged(string.Intern("VOSVersion"));
+                this.OnPropertyChanged(string.Intern("VosVersion"));
             }
         }
 
