@@ -39,7 +39,7 @@ namespace VOSLimitHelper
             {
                 _tryCount = value;
                 // The raised name matches the property, so a binding on TC updates.
-                this.OnPropertyChanged(string.Intern("TC"));
+                this.OnPropertyChanged("TC");
             }
         }
 
@@ -55,7 +55,7 @@ namespace VOSLimitHelper
             set
             {
                 _cnt = value;
-                this.OnPropertyChanged(string.Intern("C"));
+                this.OnPropertyChanged("C");
             }
         }
 
@@ -66,7 +66,7 @@ namespace VOSLimitHelper
             set
             {
                 _mC = value;
-                this.OnPropertyChanged(string.Intern("MC"));
+                this.OnPropertyChanged("MC");
             }
         }
 
@@ -77,7 +77,7 @@ namespace VOSLimitHelper
             set
             {
                 _tC = value;
-                this.OnPropertyChanged(string.Intern("T"));
+                this.OnPropertyChanged("T");
             }
         }
 
@@ -88,7 +88,7 @@ namespace VOSLimitHelper
             set
             {
                 _lic = value;
-                this.OnPropertyChanged(string.Intern("L"));
+                this.OnPropertyChanged("L");
             }
         }
     }

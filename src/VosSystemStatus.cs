@@ -21,10 +21,7 @@ namespace VOSLimitHelper
             }
         }
 
-        /// <summary>
-        /// Interning makes every "unknown" default share one string instance.
-        /// </summary>
-        private string _vosVersion = string.Intern("unknown");
+        private string _vosVersion = "unknown";
         public string VosVersion { 
             get
             {
@@ -36,7 +33,7 @@ namespace VOSLimitHelper
             set
             {
                 _vosVersion = value; 
-                this.OnPropertyChanged(string.Intern("VosVersion"));
+                this.OnPropertyChanged("VosVersion");
             }
         }
 
@@ -44,7 +41,7 @@ namespace VOSLimitHelper
         /// Ports are kept as text, so "unknown" fits the same field as a number and no parsing
         /// happens here.
         /// </summary>
-        private string _vosSipPort = string.Intern("unknown");
+        private string _vosSipPort = "unknown";
         public string SipPort { 
 
             get
@@ -56,11 +53,11 @@ namespace VOSLimitHelper
             set
             {
                 _vosSipPort = value;
-                this.OnPropertyChanged(string.Intern("SipPort"));
+                this.OnPropertyChanged("SipPort");
             }
         }
 
-        private string _vosGuiPort = string.Intern("unknown");
+        private string _vosGuiPort = "unknown";
         public string VosGuiPort { 
 
             get
@@ -71,11 +68,11 @@ namespace VOSLimitHelper
             set
             {
                 _vosGuiPort = value;
-                this.OnPropertyChanged(string.Intern("VosGuiPort"));
+                this.OnPropertyChanged("VosGuiPort");
             }
         }
 
-        private string _accessUuid = string.Intern("unknown");
+        private string _accessUuid = "unknown";
         public string AccessUuid { 
 
             get
@@ -86,11 +83,11 @@ namespace VOSLimitHelper
             set
             {
                 _accessUuid = value;
-                this.OnPropertyChanged(string.Intern("AccessUuid"));
+                this.OnPropertyChanged("AccessUuid");
             }
         }
 
-        private string _httpPort = string.Intern("unknown");
+        private string _httpPort = "unknown";
         public string HttpPort { 
 
             get
@@ -101,11 +98,11 @@ namespace VOSLimitHelper
             set
             {
                 _httpPort = value;
-                this.OnPropertyChanged(string.Intern("HttpPort"));
+                this.OnPropertyChanged("HttpPort");
             }
         }
 
-        private string _httpsPort = string.Intern("unknown");
+        private string _httpsPort = "unknown";
         public string HttpsPort { 
             get
             {
@@ -115,7 +112,7 @@ namespace VOSLimitHelper
             set
             {
                 _httpsPort = value;
-                this.OnPropertyChanged(string.Intern("HttpsPort"));
+                this.OnPropertyChanged("HttpsPort");
             }        
         }
 
@@ -123,7 +120,7 @@ namespace VOSLimitHelper
         /// The status fields below all follow the same pattern: text that starts as "unknown" and
         /// notifies under its own property name on every set.
         /// </summary>
-        private string _mbxStatus = string.Intern("unknown");
+        private string _mbxStatus = "unknown";
         public string MbxStatus { 
             get
             {
@@ -133,11 +130,11 @@ namespace VOSLimitHelper
             set
             {
                 _mbxStatus = value;
-                this.OnPropertyChanged(string.Intern("MbxStatus"));
+                this.OnPropertyChanged("MbxStatus");
             }      
         }
 
-        private string _vosStatus = string.Intern("unknown");
+        private string _vosStatus = "unknown";
         public string VosStatus { 
             get
             {
@@ -147,11 +144,11 @@ namespace VOSLimitHelper
             set
             {
                 _vosStatus = value;
-                this.OnPropertyChanged(string.Intern("VosStatus"));
+                this.OnPropertyChanged("VosStatus");
             }
         }
 
-        private string _webStatus = string.Intern("unknown");
+        private string _webStatus = "unknown";
         public string WebStatus { 
             get
             {
@@ -161,11 +158,11 @@ namespace VOSLimitHelper
             set
             {
                 _webStatus = value;
-                this.OnPropertyChanged(string.Intern("WebStatus"));
+                this.OnPropertyChanged("WebStatus");
             }     
         }
 
-        private string _vosSafeStatus = string.Intern("unknown");
+        private string _vosSafeStatus = "unknown";
         public string VosSafeStatus { 
             get
             {
@@ -175,7 +172,7 @@ namespace VOSLimitHelper
             set
             {
                 _vosSafeStatus = value;
-                this.OnPropertyChanged(string.Intern("VosSafeStatus"));
+                this.OnPropertyChanged("VosSafeStatus");
             }
         }
     }
