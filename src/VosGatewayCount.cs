@@ -70,13 +70,13 @@ namespace VOSLimitHelper
             }
         }
 
-        private int _tC;
+        private int _totalCount;
         public int T
         {
-            get { return _tC; }
+            get { return _totalCount; }
             set
             {
-                _tC = value;
+                _totalCount = value;
                 this.OnPropertyChanged("T");
             }
         }
